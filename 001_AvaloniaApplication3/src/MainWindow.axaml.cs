@@ -1,0 +1,7 @@
+using Avalonia.Controls;
+
+namespace AvaloniaApplication3;
+
+public partial class MainWindow : Window
+{
+}

@@ -1,0 +1,8 @@
+using Avalonia.Controls;
+
+namespace AvaloniaApplication3
+{
+    public partial class Registrator : Window
+    {
+    }
+}
