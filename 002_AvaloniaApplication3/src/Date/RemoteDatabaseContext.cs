@@ -1,3 +1,4 @@
+using System;
 using Microsoft.EntityFrameworkCore;
 
 namespace AvaloniaApplication3.Date
@@ -6,9 +7,10 @@ namespace AvaloniaApplication3.Date
     {
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
-            // The connection string is fixed here, so every context instance uses the same server
-            // and database.
-            optionsBuilder.UseNpgsql("Host=203.0.113.10;Port=5421;Username=<db-user>;Password=<db-password>;Database=<db-name>");
+            // The environment variable REMOTE_DATABASE_CONNECTION, when set, is the connection string;
+            // otherwise every context instance uses this default server and database.
+            optionsBuilder.UseNpgsql(Environment.GetEnvironmentVariable("REMOTE_DATABASE_CONNECTION")
+                ?? "Host=203.0.113.10;Port=5421;Username=<db-user>;Password=<db-password>;Database=<db-name>");
         }
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
