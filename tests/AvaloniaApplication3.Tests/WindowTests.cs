@@ -20,7 +20,7 @@ public class WindowTests
 
         Assert.Single(main.OwnedWindows.OfType<Registrator>());
         var sec = Assert.Single(main.OwnedWindows.OfType<Sec>());
-        Assert.IsType<StackPanel>(sec.Content);
+        Assert.Empty(Assert.IsType<StackPanel>(sec.Content).Children);
     }
 
     [AvaloniaFact]
