@@ -1,6 +1,5 @@
 using Avalonia;
 using Avalonia.Headless;
-using AvaloniaApplication3;
 
 [assembly: AvaloniaTestApplication(typeof(AvaloniaApplication3.Tests.TestApp))]
 
