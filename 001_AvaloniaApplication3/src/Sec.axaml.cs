@@ -1,8 +1,0 @@
-using Avalonia.Controls;
-
-namespace AvaloniaApplication3
-{
-    public partial class Sec : Window
-    {
-    }
-}
