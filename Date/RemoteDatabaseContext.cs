@@ -17,16 +17,16 @@ namespace AvaloniaApplication3.Date
             // EF Core would not pick up the get-only Acts.Id as a key by convention, so the key is
             // declared here.
             modelBuilder.Entity<Acts>()
-      .HasKey(group => group.Id);
+      .HasKey(act => act.Id);
             modelBuilder.Entity<Acts>()
-                .Property(group => group.Id).ValueGeneratedOnAdd();
+                .Property(act => act.Id).ValueGeneratedOnAdd();
 
             // code and numero don't match the Id naming convention, so these keys must also be
             // declared explicitly.
             modelBuilder.Entity<Country>()
-          .HasKey(user => user.code);
+          .HasKey(country => country.code);
             modelBuilder.Entity<Country>()
-                .Property(user => user.code).ValueGeneratedOnAdd();
+                .Property(country => country.code).ValueGeneratedOnAdd();
 
             modelBuilder.Entity<Meropriatie>()
          .HasKey(meropriatie => meropriatie.numero);
