@@ -14,8 +14,6 @@ public partial class Registrator : Window
 
     private void OnLoaded(object sender, RoutedEventArgs e)
     {
-        string newGuid = Guid.NewGuid().ToString();
-        TextBlock idTextBlock = this.FindControl<TextBlock>("Id");
-        idTextBlock.Text = newGuid;
+        this.FindControl<TextBlock>("Id").Text = Guid.NewGuid().ToString();
     }
 }
